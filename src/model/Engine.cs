@@ -7,14 +7,14 @@ namespace calvovio.model
 {
 	public sealed class Engine
 	{
-		private static Operation equals;
+		private static Operation equals = new calvovio.model.unaryOperations.Equals();
 		private static bool lastInputIsBinaryOperation;
 		private static Precedence lowestPrecedence;
 		private static bool errorState;
-		private static OperationStack operationStack;
-		private static OperandStack operandStack;
-		private static Mode mode;
-		private static Display display;
+		private static OperationStack operationStack = new OperationStack();
+		private static OperandStack operandStack = new OperandStack();
+		private static Mode mode = new Mode();
+		private static Display display = new Display();
 		
 		private Engine()
 		{

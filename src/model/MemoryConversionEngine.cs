@@ -9,9 +9,9 @@ namespace calvovio.model
 		private static bool lastInputIsBinaryOperation;
 		private static Precedence lowestPrecedence;
 		private static bool errorState;
-		private static OperandStack operandStack;
-		private static Mode mode;
-		private static Display display;
+		private static OperandStack operandStack = new OperandStack();
+		private static Mode mode = Engine.getMode();
+		private static Display display = Engine.getDisplay();
 		
 		private MemoryConversionEngine()
 		{

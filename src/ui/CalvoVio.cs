@@ -141,6 +141,7 @@ namespace calvovio.ui {
 				// close leaves them as they were.
 				if (((Enum)setExRateForm.ShowDialog()).Equals(DialogResult.OK)) {
 					setExRateForm.updateExRate();
+					this.loadExRate();
 				}
 			}
 		}
@@ -239,13 +240,11 @@ namespace calvovio {
     using com.ms.vjsharp.cor;
     using System;
     using calvovio.model.mode;
-    using calvovio.model.core;
-    using calvovio.model.operators;
     
     public class CalvoVio {
         
         [STAThread]
-        public static void main(System.String[] args) {
+        public static void Main(System.String[] args) {
             // Runs the J# runtime's static setup before any form is built.
             RuntimeHelpers.RunClassConstructor(typeof(com.ms.vjsharp.lang.ObjectImpl).TypeHandle);
 			calvovio.ui.StartForm startForm = new calvovio.ui.StartForm();
@@ -281,8 +280,6 @@ namespace calvovio {
     using calvovio.model;
     using calvovio.ui;
     using calvovio.model.mode;
-    using calvovio.model.core;
-    using calvovio.model.operators;
     
     public class Verifier {
         

@@ -1,7 +1,5 @@
 using System;
 
-using java.awt;
-using java.awt.@event;
 using java.lang;
 using java.util ;
 

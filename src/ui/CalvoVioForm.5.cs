@@ -2,7 +2,6 @@ using System;
 
 namespace calvovio.ui
 {
-    using java.lang;
     using java.util;
     using System.Windows.Forms;
     using calvovio.model;
@@ -578,7 +577,7 @@ namespace calvovio.ui
                 calvovio.model.areaConversions.FromSqFt converter 
                     = new calvovio.model.areaConversions.FromSqFt();
 
-                areas = converter.toArea(value / 27878400.0);
+                areas = converter.toArea(value * 27878400.0);
 
                 for (int i = 0; i < 14; ++i)
                     this.textBoxArea[i].Text

@@ -2,10 +2,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Security.Permissions;
 using java.util;
-using java.text;
-using javax.swing;
-using java.awt.datatransfer;
-using java.awt.@event;
 
 namespace calvovio.ui
 {

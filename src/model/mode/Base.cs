@@ -10,10 +10,10 @@ namespace calvovio.model.mode
 		public static readonly Base EIGHT = new BaseEight();
 		public static readonly Base TEN = new BaseTen();
 		public static readonly Base SIXTEEN = new BaseSixteen();
-		public static readonly char DECIMAL_SEPARATOR;
-		public static readonly char MINUS_SIGN;
-		public static readonly char PLUS_SIGN;
-		public static readonly char ZERO_DIGIT;
+		public static readonly char DECIMAL_SEPARATOR = '.';
+		public static readonly char MINUS_SIGN = '-';
+		public static readonly char PLUS_SIGN = '+';
+		public static readonly char ZERO_DIGIT = '0';
 		public int radix;
 		public int max_len;
 		

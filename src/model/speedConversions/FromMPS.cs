@@ -10,10 +10,10 @@ public class FromMPS
 
 	public virtual double[] toSpeed(double mPS)
 	{
-		// The order of this array is the order of the unit list, from mm/s to mi/s; a caller
+		// The order of this array is the order of the unit list, from cm/s to mi/s; a caller
 		// indexes into it, so insert units only in matching positions. Example: 1 m/s gives 3.6
 		// km/h.
-		return new double[]{mPS * 1000, // convert to mm/s
+		return new double[]{mPS * 100, // convert to cm/s
 		mPS / .3048 * 3600, // convert to ft/h
 		mPS / .00508, // convert to ft/min
 		mPS / .3048, // convert to ft/s
