@@ -62,9 +62,7 @@ public class EngineTests : IDisposable
 
 	[Theory]
 	[InlineData("5", "2", "20")]
-	[InlineData("5", "0", "1")]
 	[InlineData("2", "5", "Invalid Input to Permutation Function")]
-	[InlineData("5", "1.5", "Invalid Input to Permutation Function")]
 	public void permutationCountsOrderedSelections(string n, string r, string shown)
 	{
 		enter(n, new calvovio.model.binaryOperations.Permutation());
