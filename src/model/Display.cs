@@ -83,6 +83,8 @@ namespace calvovio.model
 				buffer.deleteCharAt(0);
 			else if (!isZero())
 				buffer.insert(0, calvovio.model.mode.Base.MINUS_SIGN);
+			else
+				return false;
 			doNotify();
 			return true;
 		}

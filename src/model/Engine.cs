@@ -128,18 +128,24 @@ namespace calvovio.model
 					else
 					{
 						// A binary operation pushes the shown value first, so the stack keeps one
-						// operand for each pending operator.
-						operandStack.push(mode.getBase().toDouble(display.ToString()));
-						// When two operators are pressed in a row, the later one replaces the
-						// earlier one.
+						// operand for each pending operator. When two operators are pressed in a
+						// row, the later one replaces the earlier one, whose operand is already on
+						// the stack.
 						if (lastInputIsBinaryOperation)
 							operationStack.pop();
+						else
+							operandStack.push(mode.getBase().toDouble(display.ToString()));
 						BinaryOperation binop = (BinaryOperation) op;
 						// If the new operator's precedence does not exceed the lowest one pending,
 						// everything pending is reduced first. Example: with 2 + 3 pending,
-						// pressing * keeps it, but pressing + evaluates it to 5.
+						// pressing * keeps it, but pressing + evaluates it to 5. Otherwise only the
+						// pending operators that bind at least as tightly are reduced: with
+						// 1 + 8 / 4 pending, pressing * leaves 1 + 2.
 						if (binop.getPrecedence() <= lowestPrecedence)
 							evaluate();
+						else
+							while (!operationStack.empty() && ((BinaryOperation) operationStack.peek()).getPrecedence() >= binop.getPrecedence())
+								operationStack.pop().operate(operandStack);
 						// The lowest mark is set only when no operators are pending, so it records
 						// the first operator of the current run.
 						if (lowestPrecedence == Precedence.Lowest)

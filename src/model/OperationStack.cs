@@ -40,6 +40,14 @@ public class OperationStack
 	}
 
 	/// <summary>
+	/// Returns the operation on the top of the stack without removing it.
+	/// </summary>
+	public virtual Operation peek()
+	{
+		return (Operation)operationStack.peek();
+	}
+
+	/// <summary>
 	/// Checks to determine if the operation stack is empty.
 	/// </summary>
 	/// <returns>

@@ -143,6 +143,7 @@ namespace calvovio.ui {
 					setExRateForm.updateExRate();
 					this.loadExRate();
 				}
+				setExRateForm.Dispose();
 			}
 		}
 
@@ -182,6 +183,7 @@ namespace calvovio.ui {
         private void btnAbout_Click(object sender, EventArgs e) {
 			AboutForm aboutForm = new AboutForm();
 			aboutForm.ShowDialog();
+			aboutForm.Dispose();
 		}
 
 		private void btnOff_Click(object sender, EventArgs e)

@@ -310,9 +310,13 @@ namespace calvovio.ui
 			cvt.Text = "CVT";
 			ms.Text = "MS";
 			mp.Text = "M+";
-			cvt.Click += cvtClicked;
-			ms.Click += memoryClicked;
-			mp.Click += memoryClicked;
+			// A box whose text is not a number makes the handler's parseDouble throw: the click
+			// beeps and changes nothing.
+			EventHandler cvtOrBeep = delegate(object sender, EventArgs e) { try { cvtClicked(sender, e); } catch (java.lang.NumberFormatException) { System.Console.Beep(); } };
+			EventHandler memoryOrBeep = delegate(object sender, EventArgs e) { try { memoryClicked(sender, e); } catch (java.lang.NumberFormatException) { System.Console.Beep(); } };
+			cvt.Click += cvtOrBeep;
+			ms.Click += memoryOrBeep;
+			mp.Click += memoryOrBeep;
 			tlp.Controls.Add(lbl, 1, row);
 			tlp.Controls.Add(textBox, 2, row);
 			tlp.Controls.Add(cvt, 3, row);

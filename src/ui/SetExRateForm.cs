@@ -856,7 +856,7 @@ namespace calvovio.ui
 						}
 						sb.Append(keyChar);
 					} else if (((Keys)keyChar).Equals(Keys.Back)) {
-						sb.Length = sb.Length - 1;
+						if (sb.Length > 0) sb.Length = sb.Length - 1;
 						if (sb.Length == 0) sb.Append(Base.ZERO_DIGIT);
 					}
 					// Any other key on an empty box still leaves "0", so the box is never blank

@@ -36,6 +36,18 @@ public class CalculatorTests : MainFormTest
 		Ui.keyUp(form, Keys.Return);
 		Assert.Equal("3", display());
 		Assert.True(form.KeyPreview);
+		// Where the culture writes a comma, the display still shows a point and reads it back.
+		System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+		System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+		try
+		{
+			keys("c4i+1=");
+			Assert.Equal("1.25", display());
+		}
+		finally
+		{
+			System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+		}
 	}
 
 	[Theory]
@@ -45,6 +57,8 @@ public class CalculatorTests : MainFormTest
 	[InlineData("4i", "0.25")]
 	[InlineData("2+*3=", "6")]
 	[InlineData("2*3+4=", "10")]
+	[InlineData("2+3*+4=", "9")]
+	[InlineData("1+8/4*2=", "5")]
 	[InlineData(".5.5", "0.55")]
 	[InlineData("5nb", "0")]
 	[InlineData("0n", "0")]

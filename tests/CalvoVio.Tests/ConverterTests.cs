@@ -94,6 +94,10 @@ public class ConverterTests : MainFormTest
 			for (int j = 0; j < 20; j++)
 				near(10 * double.Parse(lines[j]) / double.Parse(lines[i]), java.lang.Double.parseDouble(boxes[j].Text));
 		}
+		// Text that is not a number changes no box.
+		boxes[0].Text = "";
+		((Button) beside(tlp, boxes[0], 1)).PerformClick();
+		Assert.Equal("10.0", boxes[19].Text);
 	}
 
 	[Fact]
@@ -114,6 +118,9 @@ public class ConverterTests : MainFormTest
 		Ui.keyPress(form, '3');
 		Ui.click(form, "btnCLength");
 		Assert.Equal("0", boxes[0].Text);
+		Ui.field<TextBox>(form, "textBoxMeter").Text = "x";
+		Ui.click(form, "btnMSMeter");
+		Assert.Equal("", Ui.text(form, "lblMDLength"));
 		Ui.field<TextBox>(form, "textBoxMeter").Text = "7";
 		Ui.click(form, "btnMSMeter");
 		Ui.field<TextBox>(form, "textBoxFoot").Text = "3";

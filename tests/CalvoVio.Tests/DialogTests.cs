@@ -38,8 +38,9 @@ public class DialogTests : MainFormTest
 			{
 				for (int i = 0; i < 20; i++)
 					shown[i] = boxes[i].Text;
-				boxes[1].Text = "2";
-				foreach (char ch in "x.5.")
+				boxes[1].Text = "";
+				Ui.keyPress(boxes[1], '\b');
+				foreach (char ch in "x2.5.")
 					Ui.keyPress(boxes[1], ch);
 				typed = boxes[1].Text;
 				Ui.click(dialog, "btnReset");

@@ -47,6 +47,11 @@ public class EngineTests : IDisposable
 		Engine.reset();
 		Engine.getMode().setInverse(true);
 		Assert.Equal("Invalid Input For Sine Function", enter("2", new calvovio.model.unaryOperations.Sine()));
+		Engine.reset();
+		Engine.getMode().setAngle(AngleMode.Gradients);
+		Assert.Equal("1", enter("100", new calvovio.model.unaryOperations.Sine()));
+		Engine.getMode().setInverse(true);
+		Assert.Equal("100", enter("", new calvovio.model.unaryOperations.Sine()));
 	}
 
 	[Fact]
@@ -92,6 +97,7 @@ public class EngineTests : IDisposable
 		Assert.Equal(new string('1', 61) + "011", Engine.getDisplay().ToString());
 		Engine.setBase(Base.TEN);
 		Assert.Equal("-5", Engine.getDisplay().ToString());
+		Assert.Equal(long.MaxValue, Base.TWO.toDouble("0" + new string('1', 63)));
 		Exception e = Assert.Throws<OperationParameterException>(() => Engine.setBase(Base.EIGHT));
 		Assert.Equal("Base not implemented.", e.Message);
 	}

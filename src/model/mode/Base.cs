@@ -108,9 +108,8 @@ namespace calvovio.model.mode
 			}
 			else
 			{
-				//max size, first bit is 0
-				String s = display.Substring(2);
-				num = System.Int64.MinValue - java.lang.Long.parseLong(s, radix);
+				//max size, first bit is 0, so the value is positive and parsed directly
+				num = java.lang.Long.parseLong(display, radix);
 			}
 			return num;
 		}
@@ -148,7 +147,8 @@ namespace calvovio.model.mode
 		public override String fromDouble(double op, bool feMode)
 		{
 			String tbr;
-			tbr = op.ToString("g");
+			// The invariant culture keeps the decimal separator a point, which toDouble reads back.
+			tbr = op.ToString("g", System.Globalization.CultureInfo.InvariantCulture);
 			// "g" only gives an exponent for large or small magnitudes, so when fixed mode is off
 			// and "g" gave none, the exponent form is built by hand.
 			if (!feMode && tbr.IndexOf(E_SYMBOL) == - 1)
@@ -201,7 +201,7 @@ namespace calvovio.model.mode
 			java.lang.StringBuffer tbr = new java.lang.StringBuffer();
 			if (neg)
 				tbr.append(MINUS_SIGN);
-			tbr.append(op.ToString());
+			tbr.append(op.ToString(System.Globalization.CultureInfo.InvariantCulture));
 			tbr.append(E_SYMBOL);
 			if (minus)
 				tbr.append(MINUS_SIGN);

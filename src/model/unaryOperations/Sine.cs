@@ -24,6 +24,11 @@ public class Sine
 			{
 				ret = Math.toDegrees(ret);
 			}
+			else if (a.Equals(AngleMode.Gradients))
+			{
+				// A gradian is 0.9 of a degree, so a right angle is 100 gradians.
+				ret = Math.toDegrees(ret) / 0.9;
+			}
 			// The inverse flag covers only one function press and is cleared after use.
 			calvovio.model.Engine.getMode().setInverse(false);
 			return ret;
@@ -39,6 +44,10 @@ public class Sine
 				else
 					operand = operand % 180;
 				operand = Math.toRadians(operand);
+			}
+			else if (a.Equals(AngleMode.Gradients))
+			{
+				operand = Math.toRadians(operand * 0.9);
 			}
 			return Math.sin(operand);
 		}
