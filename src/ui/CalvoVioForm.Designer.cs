@@ -312,11 +312,13 @@ namespace calvovio.ui
 			mp.Text = "M+";
 			// A box whose text is not a number makes the handler's parseDouble throw: the click
 			// beeps and changes nothing.
-			EventHandler cvtOrBeep = delegate(object sender, EventArgs e) { try { cvtClicked(sender, e); } catch (java.lang.NumberFormatException) { System.Console.Beep(); } };
-			EventHandler memoryOrBeep = delegate(object sender, EventArgs e) { try { memoryClicked(sender, e); } catch (java.lang.NumberFormatException) { System.Console.Beep(); } };
-			cvt.Click += cvtOrBeep;
-			ms.Click += memoryOrBeep;
-			mp.Click += memoryOrBeep;
+			EventHandler orBeep(EventHandler clicked)
+			{
+				return delegate(object sender, EventArgs e) { try { clicked(sender, e); } catch (java.lang.NumberFormatException) { System.Console.Beep(); } };
+			}
+			cvt.Click += orBeep(cvtClicked);
+			ms.Click += orBeep(memoryClicked);
+			mp.Click += orBeep(memoryClicked);
 			tlp.Controls.Add(lbl, 1, row);
 			tlp.Controls.Add(textBox, 2, row);
 			tlp.Controls.Add(cvt, 3, row);
