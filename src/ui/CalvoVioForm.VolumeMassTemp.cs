@@ -27,10 +27,10 @@ public partial class CalvoVioForm
 			// Double.parseDouble throws on empty or non-numeric text. Nothing here catches it, so
 			// the exception leaves the handler and no field changes.
 			double volume = java.lang.Double.parseDouble(this.textBoxBFL.Text);
-			calvovio.model.volumeConversions.FromGUS fldracMeasure = new calvovio.model.volumeConversions.FromGUS();
+			calvovio.model.volumeConversions.FromGUS barrelMeasure = new calvovio.model.volumeConversions.FromGUS();
 			// The factor is applied before the call, because FromGUS takes its argument in its own
 			// unit. For example, an entry of 2 is passed as 62.
-			convertedVolumes = fldracMeasure.toVolume(volume * 31);
+			convertedVolumes = barrelMeasure.toVolume(volume * 31);
 			// The bound of 36 assumes that both the returned array and textBoxVolume hold at least
 			// 36 entries. A shorter array on either side throws partway through, leaving some
 			// fields updated and others not.
@@ -43,10 +43,10 @@ public partial class CalvoVioForm
 		else if (sender == this.btnCVTBP)
 		{
 			double volume = java.lang.Double.parseDouble(this.textBoxBP.Text);
-			calvovio.model.volumeConversions.FromGUS fldracMeasure = new calvovio.model.volumeConversions.FromGUS();
+			calvovio.model.volumeConversions.FromGUS barrelMeasure = new calvovio.model.volumeConversions.FromGUS();
 			// Same pattern as the branch above, with a factor of 42. An entry of 1 is passed as
 			// 42.
-			convertedVolumes = fldracMeasure.toVolume(volume * 42);
+			convertedVolumes = barrelMeasure.toVolume(volume * 42);
 			for (int i = 0; i < 36; i++)
 			{
 				this.textBoxVolume[i].Text = java.lang.Double.toString(convertedVolumes[i]);
@@ -56,9 +56,9 @@ public partial class CalvoVioForm
 		else if (sender == this.btnCVTBPS)
 		{
 			double volume = java.lang.Double.parseDouble(this.textBoxBPS.Text);
-			calvovio.model.volumeConversions.FromGUS fldracMeasure = new calvovio.model.volumeConversions.FromGUS();
+			calvovio.model.volumeConversions.FromGUS barrelMeasure = new calvovio.model.volumeConversions.FromGUS();
 			// Factor of 40. An entry of 0.5 is passed as 20.
-			convertedVolumes = fldracMeasure.toVolume(volume * 40);
+			convertedVolumes = barrelMeasure.toVolume(volume * 40);
 			for (int i = 0; i < 36; i++)
 			{
 				this.textBoxVolume[i].Text = java.lang.Double.toString(convertedVolumes[i]);
@@ -68,11 +68,11 @@ public partial class CalvoVioForm
 		else if (sender == this.btnCVTBSC)
 		{
 			double volume = java.lang.Double.parseDouble(this.textBoxBSC.Text);
-			calvovio.model.volumeConversions.FromCuIn bayShellMeasure = new calvovio.model.volumeConversions.FromCuIn();
+			calvovio.model.volumeConversions.FromCuIn barrelMeasure = new calvovio.model.volumeConversions.FromCuIn();
 			// The expression evaluates left to right in double, so 5549 / 64 is not an integer
 			// division. For example, 2 becomes 2*5549 = 11098, then /64 = 173.40625, then
 			// *67.200625, about 11652.9, which is passed to FromCuIn.
-			convertedVolumes = bayShellMeasure.toVolume(volume * 5549 / 64 * 67.200625);
+			convertedVolumes = barrelMeasure.toVolume(volume * 5549 / 64 * 67.200625);
 			for (int i = 0; i < 36; i++)
 			{
 				this.textBoxVolume[i].Text = java.lang.Double.toString(convertedVolumes[i]);
@@ -82,9 +82,9 @@ public partial class CalvoVioForm
 		else if (sender == this.btnCVTBSDC)
 		{
 			double volume = java.lang.Double.parseDouble(this.textBoxBSDC.Text);
-			calvovio.model.volumeConversions.FromCuIn bayShellMeasure = new calvovio.model.volumeConversions.FromCuIn();
+			calvovio.model.volumeConversions.FromCuIn barrelMeasure = new calvovio.model.volumeConversions.FromCuIn();
 			// Two factors are chained. An entry of 1 is passed as 105*67.200625 = 7056.065625.
-			convertedVolumes = bayShellMeasure.toVolume(volume * 105 * 67.200625);
+			convertedVolumes = barrelMeasure.toVolume(volume * 105 * 67.200625);
 			for (int i = 0; i < 36; i++)
 			{
 				this.textBoxVolume[i].Text = java.lang.Double.toString(convertedVolumes[i]);
@@ -94,9 +94,9 @@ public partial class CalvoVioForm
 		else if (sender == this.btnCVTBHUS)
 		{
 			double volume = java.lang.Double.parseDouble(this.textBoxBHUS.Text);
-			calvovio.model.volumeConversions.FromCuIn betterHumanMeasure = new calvovio.model.volumeConversions.FromCuIn();
+			calvovio.model.volumeConversions.FromCuIn bushelHeapedMeasure = new calvovio.model.volumeConversions.FromCuIn();
 			// Two factors are chained. An entry of 1 is passed as 1.278*2150.42, about 2748.24.
-			convertedVolumes = betterHumanMeasure.toVolume(volume * 1.278 * 2150.42);
+			convertedVolumes = bushelHeapedMeasure.toVolume(volume * 1.278 * 2150.42);
 			for (int i = 0; i < 36; i++)
 			{
 				this.textBoxVolume[i].Text = java.lang.Double.toString(convertedVolumes[i]);
@@ -106,10 +106,10 @@ public partial class CalvoVioForm
 		else if (sender == this.btnCVTBSMBI)
 		{
 			double volume = java.lang.Double.parseDouble(this.textBoxBSMBI.Text);
-			calvovio.model.volumeConversions.FromCuM bombshellBeerMeasure = new calvovio.model.volumeConversions.FromCuM();
+			calvovio.model.volumeConversions.FromCuM bushelUKMeasure = new calvovio.model.volumeConversions.FromCuM();
 			// The 0.00454609 factor recurs in the FromCuM branches below. Here an entry of 1 is
 			// passed as 8*0.00454609 = 0.03636872.
-			convertedVolumes = bombshellBeerMeasure.toVolume(volume * 8 * 0.00454609);
+			convertedVolumes = bushelUKMeasure.toVolume(volume * 8 * 0.00454609);
 			for (int i = 0; i < 36; i++)
 			{
 				this.textBoxVolume[i].Text = java.lang.Double.toString(convertedVolumes[i]);
@@ -119,9 +119,9 @@ public partial class CalvoVioForm
 		else if (sender == this.btnCVTBSMUS)
 		{
 			double volume = java.lang.Double.parseDouble(this.textBoxBSMUS.Text);
-			calvovio.model.volumeConversions.FromCuIn bombshellMargMeasure = new calvovio.model.volumeConversions.FromCuIn();
+			calvovio.model.volumeConversions.FromCuIn bushelUSMeasure = new calvovio.model.volumeConversions.FromCuIn();
 			// An entry of 1 is passed to FromCuIn as 2150.42.
-			convertedVolumes = bombshellMargMeasure.toVolume(volume * 2150.42);
+			convertedVolumes = bushelUSMeasure.toVolume(volume * 2150.42);
 			for (int i = 0; i < 36; i++)
 			{
 				this.textBoxVolume[i].Text = java.lang.Double.toString(convertedVolumes[i]);
@@ -215,9 +215,9 @@ public partial class CalvoVioForm
 		else if (sender == this.btnCVTCup)
 		{
 			double volume = java.lang.Double.parseDouble(this.textBoxCup.Text);
-			calvovio.model.volumeConversions.FromGUS USmetricMeasure = new calvovio.model.volumeConversions.FromGUS();
+			calvovio.model.volumeConversions.FromGUS cupMeasure = new calvovio.model.volumeConversions.FromGUS();
 			// An entry of 4 is passed as 0.25.
-			convertedVolumes = USmetricMeasure.toVolume(volume / 16);
+			convertedVolumes = cupMeasure.toVolume(volume / 16);
 			for (int i = 0; i < 36; i++)
 			{
 				this.textBoxVolume[i].Text = java.lang.Double.toString(convertedVolumes[i]);
@@ -239,10 +239,10 @@ public partial class CalvoVioForm
 		else if (sender == this.btnCVTDBI)
 		{
 			double volume = java.lang.Double.parseDouble(this.textBoxDBI.Text);
-			calvovio.model.volumeConversions.FromCuM dashBeerMeasure = new calvovio.model.volumeConversions.FromCuM();
+			calvovio.model.volumeConversions.FromCuM dramUKMeasure = new calvovio.model.volumeConversions.FromCuM();
 			// Evaluated left to right, the division comes first. An entry of 1280 is passed as
 			// exactly 0.00454609.
-			convertedVolumes = dashBeerMeasure.toVolume(volume / 1280 * 0.00454609);
+			convertedVolumes = dramUKMeasure.toVolume(volume / 1280 * 0.00454609);
 			for (int i = 0; i < 36; i++)
 			{
 				this.textBoxVolume[i].Text = java.lang.Double.toString(convertedVolumes[i]);
@@ -252,9 +252,9 @@ public partial class CalvoVioForm
 		else if (sender == this.btnCVTDUS)
 		{
 			double volume = java.lang.Double.parseDouble(this.textBoxDUS.Text);
-			calvovio.model.volumeConversions.FromGUS dashMargMeasure = new calvovio.model.volumeConversions.FromGUS();
+			calvovio.model.volumeConversions.FromGUS dramUSMeasure = new calvovio.model.volumeConversions.FromGUS();
 			// An entry of 512 is passed as 0.5.
-			convertedVolumes = dashMargMeasure.toVolume(volume / 1024);
+			convertedVolumes = dramUSMeasure.toVolume(volume / 1024);
 			for (int i = 0; i < 36; i++)
 			{
 				this.textBoxVolume[i].Text = java.lang.Double.toString(convertedVolumes[i]);
@@ -264,9 +264,9 @@ public partial class CalvoVioForm
 		else if (sender == this.btnCVTGBI)
 		{
 			double volume = java.lang.Double.parseDouble(this.textBoxGBI.Text);
-			calvovio.model.volumeConversions.FromCuM gillBeerMeasure = new calvovio.model.volumeConversions.FromCuM();
+			calvovio.model.volumeConversions.FromCuM gallonUKMeasure = new calvovio.model.volumeConversions.FromCuM();
 			// An entry of 1 is passed as 0.00454609.
-			convertedVolumes = gillBeerMeasure.toVolume(volume * 0.00454609);
+			convertedVolumes = gallonUKMeasure.toVolume(volume * 0.00454609);
 			for (int i = 0; i < 36; i++)
 			{
 				this.textBoxVolume[i].Text = java.lang.Double.toString(convertedVolumes[i]);
@@ -325,10 +325,10 @@ public partial class CalvoVioForm
 		else if (sender == this.btnCVTMilliliter)
 		{
 			double volume = java.lang.Double.parseDouble(this.textBoxMilliliter.Text);
-			calvovio.model.volumeConversions.FromCuM millilterMeasure = new calvovio.model.volumeConversions.FromCuM();
+			calvovio.model.volumeConversions.FromCuM milliliterMeasure = new calvovio.model.volumeConversions.FromCuM();
 			// This uses the same divisor as the cubic centimeter branch, so both fields give
 			// identical results for the same entry.
-			convertedVolumes = millilterMeasure.toVolume(volume / 1000000);
+			convertedVolumes = milliliterMeasure.toVolume(volume / 1000000);
 			for (int i = 0; i < 36; i++)
 			{
 				this.textBoxVolume[i].Text = java.lang.Double.toString(convertedVolumes[i]);
@@ -338,9 +338,9 @@ public partial class CalvoVioForm
 		else if (sender == this.btnCVTOBI)
 		{
 			double volume = java.lang.Double.parseDouble(this.textBoxOBI.Text);
-			calvovio.model.volumeConversions.FromCuM oatmealBeerMeasure = new calvovio.model.volumeConversions.FromCuM();
+			calvovio.model.volumeConversions.FromCuM ounceUKMeasure = new calvovio.model.volumeConversions.FromCuM();
 			// An entry of 160 is passed as 0.00454609.
-			convertedVolumes = oatmealBeerMeasure.toVolume(volume / 160 * 0.00454609);
+			convertedVolumes = ounceUKMeasure.toVolume(volume / 160 * 0.00454609);
 			for (int i = 0; i < 36; i++)
 			{
 				this.textBoxVolume[i].Text = java.lang.Double.toString(convertedVolumes[i]);
@@ -362,9 +362,9 @@ public partial class CalvoVioForm
 		else if (sender == this.btnCVTPeck)
 		{
 			double volume = java.lang.Double.parseDouble(this.textBoxPeck.Text);
-			calvovio.model.volumeConversions.FromCuIn peckBryantMeasure = new calvovio.model.volumeConversions.FromCuIn();
+			calvovio.model.volumeConversions.FromCuIn peckMeasure = new calvovio.model.volumeConversions.FromCuIn();
 			// An entry of 2 is passed as 1075.21.
-			convertedVolumes = peckBryantMeasure.toVolume(volume * 537.605);
+			convertedVolumes = peckMeasure.toVolume(volume * 537.605);
 			for (int i = 0; i < 36; i++)
 			{
 				this.textBoxVolume[i].Text = java.lang.Double.toString(convertedVolumes[i]);
@@ -374,10 +374,10 @@ public partial class CalvoVioForm
 		else if (sender == this.btnCVTPD)
 		{
 			double volume = java.lang.Double.parseDouble(this.textBoxPD.Text);
-			calvovio.model.volumeConversions.FromCuIn dryPeckMeasure = new calvovio.model.volumeConversions.FromCuIn();
+			calvovio.model.volumeConversions.FromCuIn pintDryMeasure = new calvovio.model.volumeConversions.FromCuIn();
 			// An entry of 2 is passed as 67.200625, the same factor used by the branch with the
 			// QDUS field.
-			convertedVolumes = dryPeckMeasure.toVolume(volume * 33.6003125);
+			convertedVolumes = pintDryMeasure.toVolume(volume * 33.6003125);
 			for (int i = 0; i < 36; i++)
 			{
 				this.textBoxVolume[i].Text = java.lang.Double.toString(convertedVolumes[i]);
@@ -387,9 +387,9 @@ public partial class CalvoVioForm
 		else if (sender == this.btnCVTPL)
 		{
 			double volume = java.lang.Double.parseDouble(this.textBoxPL.Text);
-			calvovio.model.volumeConversions.FromGUS pottleMeasure = new calvovio.model.volumeConversions.FromGUS();
+			calvovio.model.volumeConversions.FromGUS pintLiquidMeasure = new calvovio.model.volumeConversions.FromGUS();
 			// An entry of 4 is passed as 0.5.
-			convertedVolumes = pottleMeasure.toVolume(volume / 8);
+			convertedVolumes = pintLiquidMeasure.toVolume(volume / 8);
 			for (int i = 0; i < 36; i++)
 			{
 				this.textBoxVolume[i].Text = java.lang.Double.toString(convertedVolumes[i]);
@@ -399,9 +399,9 @@ public partial class CalvoVioForm
 		else if (sender == this.btnCVTQBI)
 		{
 			double volume = java.lang.Double.parseDouble(this.textBoxQBI.Text);
-			calvovio.model.volumeConversions.FromCuM quartBeerMeasure = new calvovio.model.volumeConversions.FromCuM();
+			calvovio.model.volumeConversions.FromCuM quartUKMeasure = new calvovio.model.volumeConversions.FromCuM();
 			// An entry of 4 is passed as 0.00454609.
-			convertedVolumes = quartBeerMeasure.toVolume(volume / 4 * 0.00454609);
+			convertedVolumes = quartUKMeasure.toVolume(volume / 4 * 0.00454609);
 			for (int i = 0; i < 36; i++)
 			{
 				this.textBoxVolume[i].Text = java.lang.Double.toString(convertedVolumes[i]);
@@ -411,9 +411,9 @@ public partial class CalvoVioForm
 		else if (sender == this.btnCVTQDUS)
 		{
 			double volume = java.lang.Double.parseDouble(this.textBoxQDUS.Text);
-			calvovio.model.volumeConversions.FromCuIn quartDashMeasure = new calvovio.model.volumeConversions.FromCuIn();
+			calvovio.model.volumeConversions.FromCuIn quartDryMeasure = new calvovio.model.volumeConversions.FromCuIn();
 			// An entry of 1 is passed as 67.200625.
-			convertedVolumes = quartDashMeasure.toVolume(volume * 67.200625);
+			convertedVolumes = quartDryMeasure.toVolume(volume * 67.200625);
 			for (int i = 0; i < 36; i++)
 			{
 				this.textBoxVolume[i].Text = java.lang.Double.toString(convertedVolumes[i]);
@@ -435,9 +435,9 @@ public partial class CalvoVioForm
 		else if (sender == this.btnCVTTablespoon)
 		{
 			double volume = java.lang.Double.parseDouble(this.textBoxTablespoon.Text);
-			calvovio.model.volumeConversions.FromGUS tablespoonchock = new calvovio.model.volumeConversions.FromGUS();
+			calvovio.model.volumeConversions.FromGUS tablespoonMeasure = new calvovio.model.volumeConversions.FromGUS();
 			// An entry of 128 is passed as 0.5.
-			convertedVolumes = tablespoonchock.toVolume(volume / 256);
+			convertedVolumes = tablespoonMeasure.toVolume(volume / 256);
 			for (int i = 0; i < 36; i++)
 			{
 				this.textBoxVolume[i].Text = java.lang.Double.toString(convertedVolumes[i]);
@@ -447,10 +447,10 @@ public partial class CalvoVioForm
 		else if (sender == this.btnCVTTeaspoon)
 		{
 			double volume = java.lang.Double.parseDouble(this.textBoxTeaspoon.Text);
-			calvovio.model.volumeConversions.FromGUS teaspoonchock = new calvovio.model.volumeConversions.FromGUS();
+			calvovio.model.volumeConversions.FromGUS teaspoonMeasure = new calvovio.model.volumeConversions.FromGUS();
 			// An entry of 384 is passed as 0.5. The divisor is three times the one in the branch
 			// above.
-			convertedVolumes = teaspoonchock.toVolume(volume / 768);
+			convertedVolumes = teaspoonMeasure.toVolume(volume / 768);
 			for (int i = 0; i < 36; i++)
 			{
 				this.textBoxVolume[i].Text = java.lang.Double.toString(convertedVolumes[i]);
@@ -460,9 +460,9 @@ public partial class CalvoVioForm
 		else if (sender == this.btnCVTWT)
 		{
 			double volume = java.lang.Double.parseDouble(this.textBoxWT.Text);
-			calvovio.model.volumeConversions.FromCuM winchesterTunMeasure = new calvovio.model.volumeConversions.FromCuM();
+			calvovio.model.volumeConversions.FromCuM waterTonMeasure = new calvovio.model.volumeConversions.FromCuM();
 			// An entry of 1 is passed as 224*0.00454609 = 1.01832416.
-			convertedVolumes = winchesterTunMeasure.toVolume(volume * 224 * 0.00454609);
+			convertedVolumes = waterTonMeasure.toVolume(volume * 224 * 0.00454609);
 			for (int i = 0; i < 36; i++)
 			{
 				this.textBoxVolume[i].Text = java.lang.Double.toString(convertedVolumes[i]);
@@ -488,8 +488,8 @@ public partial class CalvoVioForm
 		{
 			// A parse failure throws out of the handler before any mass field is written.
 			double mass = java.lang.Double.parseDouble(this.textBoxAT.Text);
-			calvovio.model.massConversions.FromKilogram apothecaryThMassMeasure = new calvovio.model.massConversions.FromKilogram();
-			convertedMasses = apothecaryThMassMeasure.toMass(mass * .02916667);
+			calvovio.model.massConversions.FromKilogram assayTonMeasure = new calvovio.model.massConversions.FromKilogram();
+			convertedMasses = assayTonMeasure.toMass(mass * .02916667);
 			// The factor is a rounded decimal, so results from this field carry that rounding. An
 			// entry of 12 is passed as 0.35000004.
 			for (int i = 0; i < 22; i++)
@@ -515,9 +515,9 @@ public partial class CalvoVioForm
 		else if (sender == this.btnCVTDA)
 		{
 			double mass = java.lang.Double.parseDouble(this.textBoxDA.Text);
-			calvovio.model.massConversions.FromGrain drachumApMeasure = new calvovio.model.massConversions.FromGrain();
+			calvovio.model.massConversions.FromGrain dramAvMeasure = new calvovio.model.massConversions.FromGrain();
 			// An entry of 2 is passed to FromGrain as 54.6875.
-			convertedMasses = drachumApMeasure.toMass(mass * 27.34375);
+			convertedMasses = dramAvMeasure.toMass(mass * 27.34375);
 			for (int i = 0; i < 22; i++)
 			{
 				this.textBoxMass[i].Text = java.lang.Double.toString(convertedMasses[i]);
@@ -527,9 +527,9 @@ public partial class CalvoVioForm
 		else if (sender == this.btnCVTDTA)
 		{
 			double mass = java.lang.Double.parseDouble(this.textBoxDTA.Text);
-			calvovio.model.massConversions.FromGrain drachumTrMeasure = new calvovio.model.massConversions.FromGrain();
+			calvovio.model.massConversions.FromGrain dramTrMeasure = new calvovio.model.massConversions.FromGrain();
 			// An entry of 2 is passed as 120.
-			convertedMasses = drachumTrMeasure.toMass(mass * 60);
+			convertedMasses = dramTrMeasure.toMass(mass * 60);
 			for (int i = 0; i < 22; i++)
 			{
 				this.textBoxMass[i].Text = java.lang.Double.toString(convertedMasses[i]);
@@ -664,10 +664,10 @@ public partial class CalvoVioForm
 		else if (sender == this.btnCVTPennyweight)
 		{
 			double mass = java.lang.Double.parseDouble(this.textBoxPennyweight.Text);
-			calvovio.model.massConversions.FromGrain pennywtrMeasure = new calvovio.model.massConversions.FromGrain();
+			calvovio.model.massConversions.FromGrain pennyweightMeasure = new calvovio.model.massConversions.FromGrain();
 			// An entry of 20 is passed as 480, the same value the branch with the OTA field passes
 			// for an entry of 1.
-			convertedMasses = pennywtrMeasure.toMass(mass * 24);
+			convertedMasses = pennyweightMeasure.toMass(mass * 24);
 			for (int i = 0; i < 22; i++)
 			{
 				this.textBoxMass[i].Text = java.lang.Double.toString(convertedMasses[i]);
