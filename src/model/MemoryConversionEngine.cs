@@ -42,7 +42,7 @@ namespace calvovio.model
 		}
 		
 		/// <summary> Use this when an operation is invoked.</summary>
-		public static void  enterOperation(Operation op, String tbt)
+		public static void  enterOperation(Operation op, String textBoxText)
 		{
 			if (errorState)
 			{
@@ -54,8 +54,8 @@ namespace calvovio.model
 				{
 					// Two values are pushed, the plain decimal parse and the value read in the
 					// current base, so a binary op sees them as (decimal, base).
-					operandStack.push(java.lang.Double.parseDouble(tbt));
-					operandStack.push(mode.getBase().toDouble(tbt));
+					operandStack.push(java.lang.Double.parseDouble(textBoxText));
+					operandStack.push(mode.getBase().toDouble(textBoxText));
 					op.operate(operandStack);
 					// Only the top of the stack is shown. Anything left below it stays on the
 					// stack between calls.

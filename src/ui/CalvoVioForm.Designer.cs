@@ -87,7 +87,7 @@ namespace calvovio.ui
 			this.tpCalc.Controls.Add(this.btnEatFocus);
 
 			// Converter pages: the top bar, then one row for each unit.
-			initializeConverterPage(this.tpCurrency, "Currency", this.tlpTopCurency, this.lblMDCurrency, this.btnMRCurrency, this.btnMCCurrency, this.btnBSCurrency, this.btnCECurrency, this.btnCCurrency, this.tlpBottomCurrency);
+			initializeConverterPage(this.tpCurrency, "Currency", this.tlpTopCurrency, this.lblMDCurrency, this.btnMRCurrency, this.btnMCCurrency, this.btnBSCurrency, this.btnCECurrency, this.btnCCurrency, this.tlpBottomCurrency);
 			initializeConverterPage(this.tpLength, "Length", this.tlpTopLength, this.lblMDLength, this.btnMRLength, this.btnMCLength, this.btnBSLength, this.btnCELength, this.btnCLength, this.tlpBottomLength);
 			initializeConverterPage(this.tpArea, "Area", this.tlpTopArea, this.lblMDArea, this.btnMRArea, this.btnMCArea, this.btnBSArea, this.btnCEArea, this.btnCArea, this.tlpBottomArea);
 			initializeConverterPage(this.tpVolume, "Volume", this.tlpTopVolume, this.lblMDVolume, this.btnMRVolume, this.btnMCVolume, this.btnBSVolume, this.btnCEVolume, this.btnCVolume, this.tlpBottomVolume);
@@ -97,7 +97,7 @@ namespace calvovio.ui
 			this.btnExRate.Text = "Exchange Rate...";
 			this.btnExRate.AutoSize = true;
 			this.btnExRate.Click += new EventHandler(this.buttonExRateClicked);
-			this.tlpTopCurency.Controls.Add(this.btnExRate, 6, 0);
+			this.tlpTopCurrency.Controls.Add(this.btnExRate, 6, 0);
 			// Currency
 			addUnitRow(tlpBottomCurrency, pictureBoxUSD, lblUSD, "USD US dollar", textBoxUSD, btnCVTUSD, btnMSUSD, btnMPUSD, this.buttonCVTCurrencyClicked, this.buttonMemoryCurrencyClicked);
 			addUnitRow(tlpBottomCurrency, pictureBoxEUR, lblEUR, "EUR Euro", textBoxEUR, btnCVTEUR, btnMSEUR, btnMPEUR, this.buttonCVTCurrencyClicked, this.buttonMemoryCurrencyClicked);

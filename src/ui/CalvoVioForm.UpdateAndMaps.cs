@@ -18,12 +18,12 @@ namespace calvovio.ui
 		/// display text and is copied into every field of each converter tab that is visible at
 		/// that moment.
 		/// </summary>
-		public virtual void  update(Observable observable, System.Object object_Renamed)
+		public virtual void  update(Observable observable, System.Object arg)
 		{
 			// The Visible checks below compare against this local flag, so each branch runs only
 			// for a page that is currently shown.
 			bool TRUE = true;
-			textBoxDisplay.Text = object_Renamed.ToString();
+			textBoxDisplay.Text = arg.ToString();
 			// Each loop bound must equal the length of the matching array built in
 			// initializeMapCurrency and its sibling methods (20, 24, 14, 36, 22, 4, 11). A larger
 			// bound throws IndexOutOfRangeException, and a smaller one leaves trailing fields

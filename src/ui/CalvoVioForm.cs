@@ -164,11 +164,7 @@ namespace calvovio.ui
 		private TextBox textBoxCelsius = new TextBox();
 		private TextBox textBoxKelvin = new TextBox();
 		private Button btnCETemp = new Button();
-		/// <summary>
-		/// The name is spelled "Curency" as it stands. Renaming the field means updating every
-		/// reference to it.
-		/// </summary>
-		private TableLayoutPanel tlpTopCurency = new TableLayoutPanel();
+		private TableLayoutPanel tlpTopCurrency = new TableLayoutPanel();
 		private Label lblMDCurrency = new Label();
 		private Button btnMRCurrency = new Button();
 		private Button btnMCCurrency = new Button();

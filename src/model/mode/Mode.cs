@@ -3,7 +3,7 @@ namespace calvovio.model.mode
 {
 	public class Mode
 	{
-		private Base base_Renamed;
+		private Base @base;
 		private AngleMode angle;
 		private bool hyp;
 		private bool inv;
@@ -11,16 +11,16 @@ namespace calvovio.model.mode
 		
 		public Mode()
 		{
-			base_Renamed = Base.TEN;
+			@base = Base.TEN;
 			angle = AngleMode.Degrees;
 		}
 		public virtual Base getBase()
 		{
-			return base_Renamed;
+			return @base;
 		}
 		public virtual void  setBase(Base value)
 		{
-			base_Renamed = value;
+			@base = value;
 		}
 		public virtual void  setAngle(AngleMode value)
 		{
