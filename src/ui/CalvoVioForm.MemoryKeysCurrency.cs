@@ -395,7 +395,7 @@ namespace calvovio.ui
 			{
 				calvovio.model.Engine.enterOperation((calvovio.model.Operation) obj);
 			}
-			else if (calvovio.model.mode.Base.isHexDigit(c) || c == calvovio.model.mode.Base.DECIMAL_SEPARATOR)
+			else if (calvovio.model.mode.Base.isDigit(c) || c == calvovio.model.mode.Base.DECIMAL_SEPARATOR)
 			{
 				calvovio.model.Engine.enterDigitOrDecimal(c);
 			}

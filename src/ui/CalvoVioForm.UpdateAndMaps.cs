@@ -155,12 +155,12 @@ namespace calvovio.ui
 			// characters and Keys values. The value is a digit character, an operation object, or
 			// a Keys value standing for an editing action.
 			mapButtonToAction = new HashMap();
-			// Each digit button at index i is mapped to hexDigits[i]. btnDigits holds 10 entries,
-			// so getHexDigits must return at most 10 characters, or this loop throws
+			// Each digit button at index i is mapped to digits[i]. btnDigits holds 10 entries,
+			// so getDigits must return at most 10 characters, or this loop throws
 			// IndexOutOfRangeException.
-			java.lang.Character[] hexDigits = calvovio.model.mode.Base.getHexDigits();
-			for (int i = 0; i < hexDigits.Length; i++)
-				mapButtonToAction.put(btnDigits[i], hexDigits[i]);
+			java.lang.Character[] digits = calvovio.model.mode.Base.getDigits();
+			for (int i = 0; i < digits.Length; i++)
+				mapButtonToAction.put(btnDigits[i], digits[i]);
 			mapButtonToAction.put(btnDecimal, new java.lang.Character(calvovio.model.mode.Base.DECIMAL_SEPARATOR));
 			mapButtonToAction.put(btnAdd, new calvovio.model.binaryOperations.Addition());
 			mapButtonToAction.put(btnSubtract, new calvovio.model.binaryOperations.Subtraction());

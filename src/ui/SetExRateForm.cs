@@ -848,7 +848,7 @@ namespace calvovio.ui
 					System.Text.StringBuilder sb = new System.Text.StringBuilder(this.textBoxCurrency[i].Text);
 					// A separator is accepted only while the text has none, so "1.5" ignores a
 					// second separator.
-					if ((keyChar == Base.DECIMAL_SEPARATOR && (this.textBoxCurrency[i].Text.IndexOf(Base.DECIMAL_SEPARATOR) == - 1)) || Base.isHexDigit(keyChar)) {
+					if ((keyChar == Base.DECIMAL_SEPARATOR && (this.textBoxCurrency[i].Text.IndexOf(Base.DECIMAL_SEPARATOR) == - 1)) || Base.isDigit(keyChar)) {
 						// A lone zero is replaced by the next digit ("0" then '7' gives "7"), but
 						// a separator keeps it ("0" then the separator gives "0.").
 						if (keyChar != Base.DECIMAL_SEPARATOR && sb.Length == 1 && sb[0] == Base.ZERO_DIGIT) {

@@ -18,29 +18,29 @@ namespace calvovio.model.mode
 		public int max_len;
 		
 		/// <summary>
-		/// This is ten, not sixteen, so getHexDigits and isHexDigit work with a radix of 10.
+		/// The radix of getDigits and isDigit: the digit keys and the digits typed are decimal.
 		/// </summary>
-		private const int HEX = 10;
+		private const int DIGIT_RADIX = 10;
 		private const String NOT_IMPLEMENTED = "Base not implemented.";
 		
-		/// <returns> a Character array for hexidecimal numbers.
+		/// <returns> a Character array of the digits 0 to 9.
 		/// 
 		/// </returns>
-		public static java.lang.Character[] getHexDigits()
+		public static java.lang.Character[] getDigits()
 		{
-			java.lang.Character[] arr = new java.lang.Character[HEX];
-			for (int i = 0; i < HEX; i++)
-				arr[i] = new java.lang.Character(java.lang.Character.forDigit(i, HEX));
+			java.lang.Character[] arr = new java.lang.Character[DIGIT_RADIX];
+			for (int i = 0; i < DIGIT_RADIX; i++)
+				arr[i] = new java.lang.Character(java.lang.Character.forDigit(i, DIGIT_RADIX));
 			return arr;
 		}
 		
-		/// <summary> hexidecimal nos.</summary>
-		/// <returns> if the char is in the appropriate range, for example: 0-9 or A-F.
+		/// <summary> decimal digits.</summary>
+		/// <returns> if the char is in the appropriate range: 0-9.
 		/// </returns>
-		public static bool isHexDigit(char ch)
+		public static bool isDigit(char ch)
 		{
 			// Character.digit returns -1 for a char that is not valid in the radix.
-			return java.lang.Character.digit(ch, HEX) == - 1?false:true;
+			return java.lang.Character.digit(ch, DIGIT_RADIX) == - 1?false:true;
 		}
 		
 		/// <summary> The radix, or base.</summary>
