@@ -107,7 +107,7 @@ namespace calvovio.model
 		
 		private bool isZero()
 		{
-			return buffer.length() == 1 && buffer.charAt(0) == calvovio.model.mode.Base.ZERO_DIGIT?true:false;
+			return buffer.length() == 1 && buffer.charAt(0) == calvovio.model.mode.Base.ZERO_DIGIT;
 		}
 	}
 }

@@ -15,7 +15,7 @@ namespace calvovio.ui {
         /// from that value. The result array must have 11 entries to match textBoxSpeed.
         /// </summary>
         private void buttonCVTSpeedClicked(object sender, EventArgs e) {
-			double[] speeds = new double[11];
+			double[] speeds;
 			if (sender == this.btnCVTCmPS) {
 				// Text that is not a number makes parseDouble throw, and nothing here catches it.
 				double speed = java.lang.Double.parseDouble(this.textBoxCmPS.Text);
@@ -139,7 +139,7 @@ namespace calvovio.ui {
 				setExRateForm.setExRate(this.exRate);
 				// Rates are written back only when the dialog is confirmed with OK. Any other
 				// close leaves them as they were.
-				if (((Enum)setExRateForm.ShowDialog()).Equals(DialogResult.OK)) {
+				if (setExRateForm.ShowDialog() == DialogResult.OK) {
 					setExRateForm.updateExRate();
 					this.loadExRate();
 				}

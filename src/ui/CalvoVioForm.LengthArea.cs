@@ -18,9 +18,9 @@ namespace calvovio.ui
         /// </summary>
         private void buttonCVTLengthClicked(object sender, System.EventArgs e)
         {
-            // This initial array is never read. Each branch replaces it with the converter's
-            // result. An unmatched sender leaves the boxes as they were.
-            double[] lengths = new double[24];
+            // Each branch sets it to the converter's result. An unmatched sender leaves the boxes
+            // as they were.
+            double[] lengths;
 
             if (sender == this.btnCVTAngstrom)
             {
@@ -182,7 +182,7 @@ namespace calvovio.ui
 
 
             } 
-                else if (sender == (object) this.btnCVTInch)
+                else if (sender == this.btnCVTInch)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxInch.Text);
@@ -198,7 +198,7 @@ namespace calvovio.ui
 
 
             } 
-                else if (sender == (object) this.btnCVTKilometer)
+                else if (sender == this.btnCVTKilometer)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxKilometer.Text);
@@ -213,7 +213,7 @@ namespace calvovio.ui
 
 
             } 
-                else if (sender == (object) this.btnCVTLeague)
+                else if (sender == this.btnCVTLeague)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxLeague.Text);
@@ -229,7 +229,7 @@ namespace calvovio.ui
 
 
             } 
-                else if (sender == (object) this.btnCVTLink)
+                else if (sender == this.btnCVTLink)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxLink.Text);
@@ -246,7 +246,7 @@ namespace calvovio.ui
 
 
             } 
-                else if (sender == (object) this.btnCVTMeter)
+                else if (sender == this.btnCVTMeter)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxMeter.Text);
@@ -262,7 +262,7 @@ namespace calvovio.ui
 
 
             } 
-                else if (sender == (object) this.btnCVTMicrometer)
+                else if (sender == this.btnCVTMicrometer)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxMicrometer.Text);
@@ -278,7 +278,7 @@ namespace calvovio.ui
 
 
             } 
-                else if (sender == (object) this.btnCVTMil)
+                else if (sender == this.btnCVTMil)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxMil.Text);
@@ -295,7 +295,7 @@ namespace calvovio.ui
 
 
             } 
-                else if (sender == (object) this.btnCVTMile)
+                else if (sender == this.btnCVTMile)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxMile.Text);
@@ -311,7 +311,7 @@ namespace calvovio.ui
 
 
             } 
-                else if (sender == (object) this.btnCVTNM)
+                else if (sender == this.btnCVTNM)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxNM.Text);
@@ -327,7 +327,7 @@ namespace calvovio.ui
 
 
             } 
-                else if (sender == (object) this.btnCVTMillimeter)
+                else if (sender == this.btnCVTMillimeter)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxMillimeter.Text);
@@ -342,7 +342,7 @@ namespace calvovio.ui
 
 
             } 
-                else if (sender == (object) this.btnCVTNanometer)
+                else if (sender == this.btnCVTNanometer)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxNanometer.Text);
@@ -358,7 +358,7 @@ namespace calvovio.ui
 
 
             }
-                else if (sender == (object) this.btnCVTPT)
+                else if (sender == this.btnCVTPT)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxPT.Text);
@@ -373,7 +373,7 @@ namespace calvovio.ui
                     this.textBoxLength[i].Text = java.lang.Double.toString(lengths[i]);
 
             } 
-                else if (sender == (object) this.btnCVTRPP)
+                else if (sender == this.btnCVTRPP)
             {
                 double value
                     = java.lang.Double.parseDouble(this.textBoxRPP.Text);
@@ -387,7 +387,7 @@ namespace calvovio.ui
                     this.textBoxLength[i].Text = java.lang.Double.toString(lengths[i]);
 
             } 
-                else if (sender == (object) this.btnCVTYard)
+                else if (sender == this.btnCVTYard)
             {
                 double value
                     = java.lang.Double.parseDouble(this.textBoxYard.Text);
@@ -411,11 +411,10 @@ namespace calvovio.ui
         /// </summary>
         private void buttonCVTAreaClicked(object sender, System.EventArgs e)
         {
-            // This initial array is never read, because each branch replaces it. An unmatched
-            // sender changes no box.
-            double[] areas = new double[14];
+            // Each branch sets it to the converter's result. An unmatched sender changes no box.
+            double[] areas;
 
-            if (sender == (object) this.btnCVTAcre)
+            if (sender == this.btnCVTAcre)
             {
                 // As with lengths, empty or non-numeric text makes parseDouble throw before any
                 // box is written.
@@ -435,7 +434,7 @@ namespace calvovio.ui
                         = java.lang.Double.toString(areas[i]);
 
             } 
-                else if (sender == (object) this.btnCVTAre)
+                else if (sender == this.btnCVTAre)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxAre.Text);
@@ -450,7 +449,7 @@ namespace calvovio.ui
                         = java.lang.Double.toString(areas[i]);
 
             } 
-                else if (sender == (object) this.btnCVTHectare)
+                else if (sender == this.btnCVTHectare)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxHectare.Text);
@@ -465,7 +464,7 @@ namespace calvovio.ui
                         = java.lang.Double.toString(areas[i]);
 
             } 
-                else if (sender == (object) this.btnCVTSquare)
+                else if (sender == this.btnCVTSquare)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxSquare.Text);
@@ -480,7 +479,7 @@ namespace calvovio.ui
                         = java.lang.Double.toString(areas[i]);
 
             } 
-                else if (sender == (object) this.btnCVTSqCm)
+                else if (sender == this.btnCVTSqCm)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxSqCm.Text);
@@ -495,7 +494,7 @@ namespace calvovio.ui
                         = java.lang.Double.toString(areas[i]);
 
             } 
-                else if (sender == (object) this.btnCVTSqDm)
+                else if (sender == this.btnCVTSqDm)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxSqDm.Text);
@@ -510,7 +509,7 @@ namespace calvovio.ui
                         = java.lang.Double.toString(areas[i]);
 
             } 
-                else if (sender == (object) this.btnCVTSqFt)
+                else if (sender == this.btnCVTSqFt)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxSqFt.Text);
@@ -525,7 +524,7 @@ namespace calvovio.ui
                         = java.lang.Double.toString(areas[i]);
 
             } 
-                else if (sender == (object) this.btnCVTSqIn)
+                else if (sender == this.btnCVTSqIn)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxSqIn.Text);
@@ -540,7 +539,7 @@ namespace calvovio.ui
                         = java.lang.Double.toString(areas[i]);
 
             } 
-                else if (sender == (object) this.btnCVTSqKm)
+                else if (sender == this.btnCVTSqKm)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxSqKm.Text);
@@ -555,7 +554,7 @@ namespace calvovio.ui
                         = java.lang.Double.toString(areas[i]);
 
             } 
-                else if (sender == (object) this.btnCVTSqM)
+                else if (sender == this.btnCVTSqM)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxSqM.Text);
@@ -570,7 +569,7 @@ namespace calvovio.ui
                         = java.lang.Double.toString(areas[i]);
 
             } 
-                else if (sender == (object) this.btnCVTSqMi)
+                else if (sender == this.btnCVTSqMi)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxSqMi.Text);
@@ -584,7 +583,7 @@ namespace calvovio.ui
                         = java.lang.Double.toString(areas[i]);
 
             } 
-                else if (sender == (object) this.btnCVTSqMm)
+                else if (sender == this.btnCVTSqMm)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxSqMm.Text);
@@ -599,7 +598,7 @@ namespace calvovio.ui
                         = java.lang.Double.toString(areas[i]);
 
             } 
-                else if (sender == (object) this.btnCVTSqRPP)
+                else if (sender == this.btnCVTSqRPP)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxSqRPP.Text);
@@ -614,7 +613,7 @@ namespace calvovio.ui
                         = java.lang.Double.toString(areas[i]);
 
             } 
-                else if (sender == (object) this.btnCVTSqYd)
+                else if (sender == this.btnCVTSqYd)
             {
                 double value 
                     = java.lang.Double.parseDouble(this.textBoxSqYd.Text);

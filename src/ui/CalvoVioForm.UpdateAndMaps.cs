@@ -20,45 +20,43 @@ namespace calvovio.ui
 		/// </summary>
 		public virtual void  update(Observable observable, System.Object arg)
 		{
-			// The Visible checks below compare against this local flag, so each branch runs only
-			// for a page that is currently shown.
-			bool TRUE = true;
+			// Each branch runs only for a page that is currently shown.
 			textBoxDisplay.Text = arg.ToString();
 			// Each loop bound must equal the length of the matching array built in
 			// initializeMapCurrency and its sibling methods (20, 24, 14, 36, 22, 4, 11). A larger
 			// bound throws IndexOutOfRangeException, and a smaller one leaves trailing fields
 			// stale.
-			if (tpCurrency.Visible == TRUE)
+			if (tpCurrency.Visible)
 			{
 				for (int i = 0; i < 20; i++)
 					textBoxCurrency[i].Text = textBoxDisplay.Text;
 			}
-			if (tpLength.Visible == TRUE)
+			if (tpLength.Visible)
 			{
 				for (int i = 0; i < 24; i++)
 					textBoxLength[i].Text = textBoxDisplay.Text;
 			}
-			if (tpArea.Visible == TRUE)
+			if (tpArea.Visible)
 			{
 				for (int i = 0; i < 14; i++)
 					textBoxArea[i].Text = textBoxDisplay.Text;
 			}
-			if (tpVolume.Visible == TRUE)
+			if (tpVolume.Visible)
 			{
 				for (int i = 0; i < 36; i++)
 					textBoxVolume[i].Text = textBoxDisplay.Text;
 			}
-			if (tpMass.Visible == TRUE)
+			if (tpMass.Visible)
 			{
 				for (int i = 0; i < 22; i++)
 					textBoxMass[i].Text = textBoxDisplay.Text;
 			}
-			if (tpTemp.Visible == TRUE)
+			if (tpTemp.Visible)
 			{
 				for (int i = 0; i < 4; i++)
 					textBoxTemp[i].Text = textBoxDisplay.Text;
 			}
-			if (tpSpeed.Visible == TRUE)
+			if (tpSpeed.Visible)
 			{
 				for (int i = 0; i < 11; i++)
 					textBoxSpeed[i].Text = textBoxDisplay.Text;

@@ -16,9 +16,9 @@ public partial class CalvoVioForm
 	/// </summary>
 	private void buttonCVTVolumeClicked(Object sender, System.EventArgs e)
 	{
-		// This array is only a placeholder. Every branch replaces it with the array the converter
-		// returns, and if no branch matches, nothing is read or written.
-		double[] convertedVolumes = new double[36];
+		// Every branch sets it to the array the converter returns, and if no branch matches,
+		// nothing is read or written.
+		double[] convertedVolumes;
 
 		// Buttons are matched by reference. A button that is wired to this handler but has no
 		// branch here does nothing and gives no error.
@@ -480,9 +480,8 @@ public partial class CalvoVioForm
 	/// </summary>
 	private void buttonCVTMassClicked(Object sender, System.EventArgs e)
 	{
-		// This array is only a placeholder and is replaced by the converter's result in whichever
-		// branch matches.
-		double[] convertedMasses = new double[22];
+		// Set to the converter's result in whichever branch matches.
+		double[] convertedMasses;
 
 		if (sender == this.btnCVTAT)
 		{

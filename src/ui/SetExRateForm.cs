@@ -765,7 +765,7 @@ namespace calvovio.ui
 			int i;
 			// Index order here fixes the line order of both rate files and the order setExRate
 			// expects.
-			this.textBoxCurrency = new TextBox[( 20)];
+			this.textBoxCurrency = new TextBox[20];
 			this.textBoxCurrency[0] = this.textBoxUSD;
 			this.textBoxCurrency[1] = this.textBoxEUR;
 			this.textBoxCurrency[2] = this.textBoxGBP;
@@ -786,7 +786,7 @@ namespace calvovio.ui
 			this.textBoxCurrency[17] = this.textBoxRUB;
 			this.textBoxCurrency[18] = this.textBoxARS;
 			this.textBoxCurrency[19] = this.textBoxTHB;
-			for (i = 0; (i < 20); i++) {
+			for (i = 0; i < 20; i++) {
 				this.textBoxCurrency[i].KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxCurrencyKeyPress);
 			}
 		}
@@ -796,7 +796,7 @@ namespace calvovio.ui
 		/// </summary>
 		public virtual void  setExRate(double[] exRate) {
 			int i;
-			for (i = 0; (i < 20); i++) {
+			for (i = 0; i < 20; i++) {
 				this.textBoxCurrency[i].Text = java.lang.Double.toString(exRate[i]);
 			}
 		}
@@ -806,7 +806,7 @@ namespace calvovio.ui
 			// Relative path, so the file lands in the current working directory and is overwritten
 			// each time.
 			StreamWriter bw = new System.IO.StreamWriter("CrExRate.crf");
-			for (i = 0; (i < 20); i = (i + 1)) {
+			for (i = 0; i < 20; i++) {
 				bw.WriteLine(this.textBoxCurrency[i].Text);
 			}
 			bw.Close();
@@ -817,9 +817,9 @@ namespace calvovio.ui
                 // Reads exactly 20 lines, in the same index order that updateExRate writes.
                 StreamReader br = new System.IO.StreamReader("DfExRate.crf");
 				try {
-					SetExRateForm.exRate = new System.Double[(20)];
+					SetExRateForm.exRate = new System.Double[20];
 					int i;
-					for (i = 0; (i < 20); i = (i + 1)) {
+					for (i = 0; i < 20; i++) {
 						SetExRateForm.exRate[i] = java.lang.Double.parseDouble(br.ReadLine());
 					}
 					// The boxes change only after all 20 lines parse; a short file or a bad line
@@ -830,8 +830,7 @@ namespace calvovio.ui
 					br.Close();
 				}
 			} catch (System.Exception e2) {
-                System.Exception ioe2 = e2;
-				MessageBox.Show(ioe2.Message, "Pririrex CalvoVio", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				MessageBox.Show(e2.Message, "Pririrex CalvoVio", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 		}
 		
@@ -841,7 +840,7 @@ namespace calvovio.ui
 		/// </summary>
 		private void  textBoxCurrencyKeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e) {
 			int i;
-			for (i = 0; (i < 20); i++) {
+			for (i = 0; i < 20; i++) {
 				if (sender.Equals(this.textBoxCurrency[i])) {
 					e.Handled = true;
 					System.Char keyChar = e.KeyChar;

@@ -40,7 +40,7 @@ namespace calvovio.model.mode
 		public static bool isDigit(char ch)
 		{
 			// Character.digit returns -1 for a char that is not valid in the radix.
-			return java.lang.Character.digit(ch, DIGIT_RADIX) == - 1?false:true;
+			return java.lang.Character.digit(ch, DIGIT_RADIX) != - 1;
 		}
 		
 		/// <summary> The radix, or base.</summary>
@@ -83,7 +83,7 @@ namespace calvovio.model.mode
 		/// <summary> Checks if the specified char is in the allowed range for that base.</summary>
 		public virtual bool isDigitInThisBase(char ch)
 		{
-			return java.lang.Character.digit(ch, radix) == - 1?false:true;
+			return java.lang.Character.digit(ch, radix) != - 1;
 		}
 	}
 	public class BaseTwo : Base
@@ -122,7 +122,7 @@ namespace calvovio.model.mode
 		public override bool isValidChar(char ch, String display)
 		{
 			// At most 64 digits are accepted, one for each bit of a long.
-			return isDigitInThisBase(ch) && display.Length < max_len?true:false;
+			return isDigitInThisBase(ch) && display.Length < max_len;
 		}
 		public BaseTwo()
 		:base(2, 4 * 16)

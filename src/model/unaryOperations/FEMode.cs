@@ -10,9 +10,8 @@ public class FEMode
 {
 	public override double operateUnary(double operand)
 	{
-		bool t = true;
-		// XOR with true flips the current FE mode on each call.
-		calvovio.model.Engine.getMode().setFEMode(calvovio.model.Engine.getMode().getFEMode() ^ t);
+		// Flips the current FE mode on each call.
+		calvovio.model.Engine.getMode().setFEMode(!calvovio.model.Engine.getMode().getFEMode());
 		// The operand is returned unchanged so the displayed value stays as it was.
 		return operand;
 	}
