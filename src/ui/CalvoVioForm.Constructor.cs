@@ -12,8 +12,8 @@ namespace calvovio.ui
 			exRate = new double[20];
 
 			//
-			// /// Required for Windows Form Designer support
-			// ///
+			// Required for Windows Form Designer support
+			//
 			InitializeComponent();
 
 			initializeMap();
@@ -28,9 +28,9 @@ namespace calvovio.ui
 			loadExRate();
 		}
 	
-		/// <summary> 
-		/// /// Clean up any resources being used.
-		/// /// </summary>
+		/// <summary>
+		/// Clean up any resources being used.
+		/// </summary>
 		protected override void Dispose(bool disposing)
 		{
 			// Components are released only on an explicit Dispose, since during finalization they

@@ -24,49 +24,41 @@ namespace calvovio.ui
 		/// </summary>
 		private Button[] btnDigits = new Button[10];
 		/// <summary>
-		/// The six per-page arrays declared here (lblMD, btnMR, btnMC, btnBS, btnCE, btnC) all have
-		/// length 20. This lets one index reach the matching label and buttons in each array. If
-		/// one array is resized and the others are not, a loop bounded by one length can overrun
-		/// another.
+		/// initializeMapConverters fills btnMR, btnMC, btnBS, btnCE and btnC with one button per
+		/// converter page, so one index reaches the same page's buttons in each array.
 		/// </summary>
 		private Label[] lblMD = new Label[20];
-		private Button[] btnMR = new Button[20];
-		private Button[] btnMC = new Button[20];
-		private Button[] btnBS = new Button[20];
-		private Button[] btnCE = new Button[20];
-		private Button[] btnC = new Button[20];
+		private Button[] btnMR;
+		private Button[] btnMC;
+		private Button[] btnBS;
+		private Button[] btnCE;
+		private Button[] btnC;
 		/// <summary>
-		/// Each converter page has three arrays of one shared length: text boxes, memory-plus
-		/// buttons and memory-set buttons. Here that length is 24 for currency, 43 for length, 28
-		/// for area, 77 for volume, 30 for mass, 3 for temperature and 13 for speed. A unit added
-		/// to a page needs all three of that page's sizes raised together.
+		/// Each converter page has three arrays in one unit order, filled by initializeMapCurrency
+		/// and the methods beside it: text boxes, memory-plus buttons and memory-set buttons. A unit
+		/// added to a page goes into all three.
 		/// </summary>
-		private TextBox[] textBoxCurrency = new TextBox[24];
-		private Button[] btnMPCurrency = new Button[24];
-		private Button[] btnMSCurrency = new Button[24];
-		private TextBox[] textBoxLength = new TextBox[43];
-		private Button[] btnMPLength = new Button[43];
-		private Button[] btnMSLength = new Button[43];
-		private TextBox[] textBoxArea = new TextBox[28];
-		private Button[] btnMPArea = new Button[28];
-		private Button[] btnMSArea = new Button[28];
-		private TextBox[] textBoxVolume = new TextBox[77];
-		private Button[] btnMPVolume = new Button[77];
-		private Button[] btnMSVolume = new Button[77];
-		private TextBox[] textBoxMass = new TextBox[30];
-		private Button[] btnMPMass = new Button[30];
-		private Button[] btnMSMass = new Button[30];
-		/// <summary>
-		/// Three slots, the same count as the three temperature text boxes declared as separate
-		/// fields further down. textBoxRankine is also declared, so a fourth temperature unit would
-		/// not fit in these arrays unless their length grows.
-		/// </summary>
-		private TextBox[] textBoxTemp = new TextBox[3];
-		private Button[] btnMPTemp = new Button[3];
-		private Button[] btnMSTemp = new Button[3];
-		private TextBox[] textBoxSpeed = new TextBox[13];
-		private Button[] btnMPSpeed = new Button[13];
-		private Button[] btnMSSpeed = new Button[13];
+		private TextBox[] textBoxCurrency;
+		private Button[] btnMPCurrency;
+		private Button[] btnMSCurrency;
+		private TextBox[] textBoxLength;
+		private Button[] btnMPLength;
+		private Button[] btnMSLength;
+		private TextBox[] textBoxArea;
+		private Button[] btnMPArea;
+		private Button[] btnMSArea;
+		private TextBox[] textBoxVolume;
+		private Button[] btnMPVolume;
+		private Button[] btnMSVolume;
+		private TextBox[] textBoxMass;
+		private Button[] btnMPMass;
+		private Button[] btnMSMass;
+		private TextBox[] textBoxTemp;
+		private Button[] btnMPTemp;
+		private Button[] btnMSTemp;
+		private TextBox[] textBoxSpeed;
+		private Button[] btnMPSpeed;
+		private Button[] btnMSSpeed;
 		/// <summary>
 		/// Field initialisers run in declaration order before any constructor body. Every control
 		/// below therefore already exists, though it is not yet placed or laid out, when the
@@ -511,9 +503,7 @@ namespace calvovio.ui
 		private Button btnMSNanometer = new Button();
 		private Button btnMPNanometer = new Button();
 		/// <summary>
-		/// btnMPYard is declared away from the other yard controls. No btnCVT, btnMS or btnMP field
-		/// is declared for the square-rod unit, whose text box and label are textBoxSquare and
-		/// lblSquare; the btn…Square fields are declared separately.
+		/// btnMPYard is declared away from the other yard controls.
 		/// </summary>
 		private Button btnMPYard = new Button();
 		private Button btnCVTRPP = new Button();
